@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using Z.ExtensionMethods;
 using Mapster;
-using Microsoft.Web.WebView2.DevToolsProtocolExtension;
 using Microsoft.Web.WebView2.WinForms;
 using Microsoft.Web.WebView2.Core;
 using System.Linq;

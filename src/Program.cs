@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Microsoft.Web.WebView2.DevToolsProtocolExtension;
-using Serenity.Services;
 using Sunny.UI;
 using Microsoft.Web.WebView2.Core;
 using Mapster;
@@ -17,5 +15,23 @@ namespace Obsalin
 {
     public partial class FrmYalwaComSvSetting : UIEditForm
     {
+    }
+
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点：打开设置窗口，确定后输出保存的设置。
+        /// </summary>
+        [System.STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            var session = new AppSession("YalwaComSv", "Yalwa.com.sv", new AppSettings());
+            using (var form = new FrmYalwaComSvSetting(session))
+            {
+                if (form.ShowDialog() == DialogResult.OK)
+                    System.Console.WriteLine(JsonConvert.SerializeObject(session.Cfg, Formatting.Indented));
+            }
+        }
     }
 }
