@@ -349,6 +349,7 @@ namespace Obsalin
             this.Name = "FrmYalwaComSvSetting";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this.FrmYalwaComSvSetting_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmYalwaComSvSetting_FormClosed);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabOptions.PerformLayout();

@@ -22,6 +22,7 @@ namespace Obsalin
     {
         readonly AppSession Session;
         bool SdhInit = false;
+        AppSettings CfgOnLoad;
 
         private System.ComponentModel.IContainer components = null;
         private UITabControl Tab1;
@@ -92,6 +93,7 @@ namespace Obsalin
 
         private void FrmYalwaComSvSetting_Load(object sender, EventArgs e)
         {
+            CfgOnLoad = Session.Cfg.Adapt<AppSettings>();
             SetCfg(Session.Cfg);
             SdhInit = true;
             SetFilterPhoneInitial();
@@ -128,7 +130,7 @@ namespace Obsalin
                 if (IntervalNextPageMax.Text == "") IntervalNextPageMax.Text = "30";
                 if (IntervalDetailMin.Text == "") IntervalDetailMin.Text = "1";
                 if (IntervalDetailMax.Text == "") IntervalDetailMax.Text = "5";
-                if (FilterUrls.Text.Right(1) == ",,") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
+                if (FilterUrls.Text.Right(1) == ",") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
 
                 #endregion
                 no = 3;
@@ -154,7 +156,15 @@ namespace Obsalin
             catch (Exception ex)
             {
                 App.Debug($"{no} 错误：{ex.Message}", "YalwaComSv设置:btnOK_Click");
+                CfgOnLoad.Adapt(Session.Cfg);
+                DialogResult = DialogResult.None;
+                MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        private void FrmYalwaComSvSetting_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (DialogResult != DialogResult.OK) CfgOnLoad.Adapt(Session.Cfg);
         }
 
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
@@ -199,7 +209,7 @@ namespace Obsalin
             LblOptions.Text = item.Options;
             IsSaveOnlyHasPhone.Text = item.IsSaveOnlyHasPhone;
             LblInterval.Text = item.Interval;
-            LblIntervalList.Text = item.GetDetail;
+            LblIntervalList.Text = item.GetList;
             LblIntervalNextPage.Text = item.NextPage;
             LblIntervalDetail.Text = item.GetDetail;
             LblSecond1.Text = item.Seconds;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Sunny.UI;
 using Xunit;
@@ -114,26 +115,33 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void OkWithANonNumberLogsAndKeepsWhatWasRead()
+        public void OkWithANonNumberTellsTheUserAndSavesNothing()
         {
             var session = NewSession();
             var console = Console.Out;
             var log = new StringWriter();
+            Form box = null;
             Console.SetOut(log);
             try
             {
                 using (var form = Show(session))
+                using (var timer = new Timer { Interval = 200 })
                 {
+                    // Closes the message box that the failed OK shows.
+                    timer.Tick += (s, e) => { box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form); box?.Close(); };
+                    timer.Start();
                     Type(form, "Username", "ana");
+                    Type(form, "IntervalListMin", "7");
                     Type(form, "IntervalListMax", "x");
                     Find<Button>(form, "btnOK").PerformClick();
+                    Assert.NotNull(box);
+                    Assert.Equal(DialogResult.None, form.DialogResult);
                 }
             }
             finally { Console.SetOut(console); }
-            Assert.Contains("YalwaComSv设置:btnOK_Click", log.ToString());
-            Assert.Contains("3 错误：", log.ToString());
-            Assert.Equal("ana", session.Cfg.Username);
-            Assert.Equal(5, session.Cfg.IntervalListMax);
+            Assert.Contains("[YalwaComSv设置:btnOK_Click] 3 错误：", log.ToString());
+            Assert.Equal("", session.Cfg.Username);
+            Assert.Equal(3, session.Cfg.IntervalListMin);
         }
 
         [Fact]
