@@ -41,13 +41,12 @@ namespace Obsalin
 			SearchKeyword = "";
 			Category = "";
 			// Starts with a target limit of ten, page one and scroll one.
-			TargetLimit = 0xa;
-			// Both flags compare unequal literals, so a new session always starts with debug and
-			// image loading off.
-			IsDebug = 0xfa5 == 0xfa6;
-			IsLoadImage = 0xf092 >= 0xf094;
-			Page = 0x1;
-			ScrollKe = 0x1;
+			TargetLimit = 10;
+			// A new session always starts with debug and image loading off.
+			IsDebug = false;
+			IsLoadImage = false;
+			Page = 1;
+			ScrollKe = 1;
 			IsProcessing = false;
 			IsStopScroll = false;
 			Cfg = cfg;
@@ -56,9 +55,9 @@ namespace Obsalin
 			Logs = new List<Log>();
 			ListIds = new List<string>();
 			ListIdsStr = new List<string>();
-			JmlInsert = 0x0;
-			JmlUpdate = 0x0;
-			JmlIgnored = 0x0;
+			JmlInsert = 0;
+			JmlUpdate = 0;
+			JmlIgnored = 0;
 			LastUpdate = DateTime.UtcNow;
 		}
 		public void SetData(List<Lead> results, List<Log> logs)
